@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Loading
+{
+    public class Loading : Form
+    {
+    }
+}
