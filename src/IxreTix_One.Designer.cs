@@ -271,6 +271,7 @@ namespace IxreTix
             // 
             // timer3
             // 
+            this.timer3.Enabled = true;
             this.timer3.Interval = 500;
             this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
             // 
