@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IxreTix.Tests
+{
+    /// <summary>
+    /// Drives IxreTix_One as the program builds it: settings_one.ini in a fresh working folder,
+    /// handlers called as their buttons and timers call them.
+    /// </summary>
+    static class Run
+    {
+        public const string White = "255/255/255";
+
+        public static IxreTix_One Form(string mode, params string[] colours)
+        {
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
+            File.WriteAllLines("settings_one.ini", colours.Concat(new[] { "", "", mode }));
+            return new IxreTix_One();
+        }
+
+        public static string[] Settings()
+        {
+            return File.ReadAllLines("settings_one.ini").Take(9).ToArray();
+        }
+
+        public static T Get<T>(this IxreTix_One form, string field)
+        {
+            return (T)typeof(IxreTix_One).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Press(this IxreTix_One form, string handler)
+        {
+            typeof(IxreTix_One).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Presses handler and answers the ColorDialog that it opens as a person would: picks
+        /// colour, then closes the dialog with result.
+        /// </summary>
+        public static void PickColour(this IxreTix_One form, string handler, System.Drawing.Color colour, DialogResult result)
+        {
+            var answer = new System.Windows.Forms.Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (owner != null)
+                    {
+                        answer.Stop();
+                        ((ColorDialog)owner.GetValue(dialog)).Color = colour;
+                        dialog.DialogResult = result;
+                    }
+                }
+            };
+            answer.Start();
+            form.Press(handler);
+            answer.Dispose();
+        }
+
+        /// <summary>
+        /// What the clock stand-in recorded after offset, ClockLength() before an action.
+        /// </summary>
+        public static string Received(long offset)
+        {
+            Thread.Sleep(300);
+            using (var log = new FileStream(ClockLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                log.Seek(offset, SeekOrigin.Begin);
+                return new StreamReader(log).ReadToEnd();
+            }
+        }
+
+        public static long ClockLength()
+        {
+            Thread.Sleep(300);
+            return new FileInfo(ClockLog).Length;
+        }
+
+        static string ClockLog
+        {
+            get { return Environment.GetEnvironmentVariable("CLOCK_LOG"); }
+        }
+    }
+}
