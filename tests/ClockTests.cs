@@ -27,7 +27,7 @@ namespace IxreTix.Tests
 
         static string Frame(IxreTix_One form, char prefix)
         {
-            return prefix + string.Concat(Enumerable.Range(1, 6).Select(j => form.Get<DSkinLabel>("tube" + j).Text + Hex[j - 1]));
+            return prefix + string.Concat(Enumerable.Range(1, 6).Select(j => form.Tube(j).Text + Hex[j - 1]));
         }
 
         static void Tick(IxreTix_One form, int times)

@@ -10,18 +10,13 @@ namespace IxreTix.Tests
 {
     public class FormTests
     {
-        static DSkinLabel Tube(IxreTix_One form, int j)
-        {
-            return form.Get<DSkinLabel>("tube" + j);
-        }
-
         [Fact]
         public void StartShowsStoredColoursAndHighlightsStoredMode()
         {
             using (var form = Run.Form("2", "1/2/3", "4/5/6", "7/8/9", "10/11/12", "13/14/15", "16/17/18"))
             {
                 for (int j = 1; j <= 6; j++)
-                    Assert.Equal(Color.FromArgb(3 * j - 2, 3 * j - 1, 3 * j), Tube(form, j).ForeColor);
+                    Assert.Equal(Color.FromArgb(3 * j - 2, 3 * j - 1, 3 * j), form.Tube(j).ForeColor);
                 Assert.Equal(Color.Blue, form.Get<DSkinButton>("dSkinButton5").BaseColor);
                 foreach (string other in new[] { "dSkinButton3", "dSkinButton4", "dSkinButton6" })
                     Assert.Equal(Color.Black, form.Get<DSkinButton>(other).BaseColor);
@@ -34,8 +29,8 @@ namespace IxreTix.Tests
             using (var form = Run.Form("0", Run.White, Run.White, Run.White, Run.White, Run.White, Run.White))
             {
                 form.PickColour("tube1_Click", Color.FromArgb(10, 20, 30), DialogResult.OK);
-                Assert.Equal(Color.FromArgb(10, 20, 30), Tube(form, 1).ForeColor);
-                Assert.Equal(Color.FromArgb(255, 255, 255), Tube(form, 2).ForeColor);
+                Assert.Equal(Color.FromArgb(10, 20, 30), form.Tube(1).ForeColor);
+                Assert.Equal(Color.FromArgb(255, 255, 255), form.Tube(2).ForeColor);
                 Assert.Equal(new[] { "10/20/30", Run.White, Run.White, Run.White, Run.White, Run.White, "", "", "0" }, Run.Settings());
 
                 form.PickColour("samecolor_Click", Color.FromArgb(200, 100, 5), DialogResult.OK);
@@ -44,7 +39,7 @@ namespace IxreTix.Tests
             using (var again = new IxreTix_One())
             {
                 for (int j = 1; j <= 6; j++)
-                    Assert.Equal(Color.FromArgb(200, 100, 5), Tube(again, j).ForeColor);
+                    Assert.Equal(Color.FromArgb(200, 100, 5), again.Tube(j).ForeColor);
             }
         }
 
@@ -55,7 +50,7 @@ namespace IxreTix.Tests
             {
                 form.PickColour("tube1_Click", Color.Red, DialogResult.Cancel);
                 form.PickColour("samecolor_Click", Color.Red, DialogResult.Cancel);
-                Assert.Equal(Color.FromArgb(1, 2, 3), Tube(form, 1).ForeColor);
+                Assert.Equal(Color.FromArgb(1, 2, 3), form.Tube(1).ForeColor);
                 Assert.Equal("1/2/3", Run.Settings()[0]);
             }
         }
@@ -68,7 +63,7 @@ namespace IxreTix.Tests
                 string before = DateTime.Now.ToString("HHmmss");
                 form.Press("timer1_Tick");
                 string after = DateTime.Now.ToString("HHmmss");
-                string shown = string.Concat(Enumerable.Range(1, 6).Select(j => Tube(form, j).Text));
+                string shown = string.Concat(Enumerable.Range(1, 6).Select(j => form.Tube(j).Text));
                 Assert.Contains(shown, new[] { before, after });
             }
         }
@@ -85,18 +80,18 @@ namespace IxreTix.Tests
                     Application.DoEvents();
                     Thread.Sleep(10);
                 }
-                Assert.Equal(Tube(form, 1).Text, tube.Text);
+                Assert.Equal(form.Tube(1).Text, tube.Text);
                 Assert.Equal(Color.FromArgb(1, 2, 3), tube.ForeColor);
 
                 for (int j = 1; j <= 6; j++)
-                    Tube(form, j).Text = j.ToString();
+                    form.Tube(j).Text = j.ToString();
                 for (int step = 1; step <= 15; step++)
                 {
                     form.Press("timer3_Tick");
                     int j = step % 15 / 2 + 1;
                     if (step % 15 % 2 == 0 && j <= 6)
                     {
-                        Assert.Equal(Tube(form, j).Text, tube.Text);
+                        Assert.Equal(form.Tube(j).Text, tube.Text);
                         Assert.Equal(Color.FromArgb(3 * j - 2, 3 * j - 1, 3 * j), tube.ForeColor);
                     }
                     else

@@ -35,6 +35,11 @@ namespace IxreTix.Tests
             return (T)typeof(IxreTix_One).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        public static DSkin.Controls.DSkinLabel Tube(this IxreTix_One form, int j)
+        {
+            return form.Get<DSkin.Controls.DSkinLabel>("tube" + j);
+        }
+
         public static void Press(this IxreTix_One form, string handler)
         {
             typeof(IxreTix_One).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
