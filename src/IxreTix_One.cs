@@ -359,10 +359,9 @@ namespace IxreTix
                 sw.Close();
                 fs.Close();
             }
-            // Any mode other than "0", the empty string included, pushes the "*" frame three
-            // times, 200 ms apart. This blocks the UI thread for about 400 ms. SerialPort.Write
-            // throws InvalidOperationException when the port is closed.
-            if (mode != "0")
+            // While the port is open, any mode other than "0", the empty string included, pushes
+            // the "*" frame three times, 200 ms apart. This blocks the UI thread for about 400 ms.
+            if (mode != "0" && serialPort1.IsOpen)
             {
                 string send = "*" + tube1.Text + sendcolor(t1c) + tube2.Text + sendcolor(t2c) + tube3.Text + sendcolor(t3c) + tube4.Text + sendcolor(t4c) + tube5.Text + sendcolor(t5c) + tube6.Text + sendcolor(t6c);
                 serialPort1.Write(send.ToUpper());
@@ -375,11 +374,14 @@ namespace IxreTix
             }
         }
         /// <summary>
-        /// Runs from the constructor, so settings_one.ini must exist in the working directory or
-        /// the form cannot be created. The loop body runs exactly once because of the break.
+        /// Runs from the constructor. Without settings_one.ini in the working directory, the
+        /// defaults stay until updatetime creates it. The loop body runs exactly once because of
+        /// the break.
         /// </summary>
         private void readsettings()
         {
+            if (!File.Exists("settings_one.ini"))
+                return;
             StreamReader ts = new StreamReader("settings_one.ini");
             while (true)
             {
@@ -625,14 +627,16 @@ namespace IxreTix
         }
 
         /// <summary>
-        /// Sends "$10" for mode "0"; the other mode buttons send "$11" to "$13". save is reset, so
-        /// the next run of timer2 starts again with two "*" frames.
+        /// With the port open, sends "$10" for mode "0"; the other mode buttons send "$11" to "$13".
+        /// The mode is saved either way. save is reset, so the next run of timer2 starts again
+        /// with two "*" frames.
         /// </summary>
         private void dSkinButton3_Click_1(object sender, EventArgs e)
         {
             mode = "0";
             Thread.Sleep(300);
-            serialPort1.Write("$10");
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$10");
             save = 0;
             // System.Windows.Forms.Timer raises its ticks on this UI thread, so no tick can run
             // between enabling timer2 here and disabling it below.
@@ -649,7 +653,8 @@ namespace IxreTix
         {
             mode = "1";
             Thread.Sleep(300);
-            serialPort1.Write("$11");
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$11");
             save = 0;
             timer2.Enabled = true;
             updatetime();
@@ -664,7 +669,8 @@ namespace IxreTix
         {
             mode = "2";
             Thread.Sleep(300);
-            serialPort1.Write("$12");
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$12");
             save = 0;
             timer2.Enabled = true;
             updatetime();
@@ -679,7 +685,8 @@ namespace IxreTix
         {
             mode = "3";
             Thread.Sleep(300);
-            serialPort1.Write("$13");
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$13");
             save = 0;
             timer2.Enabled = true;
             updatetime();

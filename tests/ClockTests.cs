@@ -85,6 +85,13 @@ namespace IxreTix.Tests
         {
             var buttons = new[] { "dSkinButton3", "dSkinButton4", "dSkinButton5", "dSkinButton6" };
             var handlers = new[] { "dSkinButton3_Click_1", "dSkinButton4_Click_1", "dSkinButton5_Click", "dSkinButton6_Click" };
+            // Before connecting, a mode is still saved and shown.
+            using (var offline = Run.Form("0", Run.White, Run.White, Run.White, Run.White, Run.White, Run.White))
+            {
+                offline.Press(handlers[2]);
+                Assert.Equal("2", Run.Settings()[8]);
+                Assert.Equal(Color.Blue, offline.Get<DSkinButton>(buttons[2]).BaseColor);
+            }
             using (var form = Connected())
             {
                 foreach (int mode in new[] { 1, 2, 3, 0 })

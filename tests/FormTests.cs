@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,20 +22,25 @@ namespace IxreTix.Tests
                 foreach (string other in new[] { "dSkinButton3", "dSkinButton4", "dSkinButton6" })
                     Assert.Equal(Color.Black, form.Get<DSkinButton>(other).BaseColor);
             }
+            // A first start, before any settings_one.ini exists, shows white tubes.
+            File.Delete("settings_one.ini");
+            using (var first = new IxreTix_One())
+                Assert.Equal(Color.White.ToArgb(), first.Tube(1).ForeColor.ToArgb());
         }
 
         [Fact]
         public void PickedColoursAreShownSavedAndReadBack()
         {
-            using (var form = Run.Form("0", Run.White, Run.White, Run.White, Run.White, Run.White, Run.White))
+            // Mode "1" pushes frames to the clock on a pick, which must wait for a connected port.
+            using (var form = Run.Form("1", Run.White, Run.White, Run.White, Run.White, Run.White, Run.White))
             {
                 form.PickColour("tube1_Click", Color.FromArgb(10, 20, 30), DialogResult.OK);
                 Assert.Equal(Color.FromArgb(10, 20, 30), form.Tube(1).ForeColor);
                 Assert.Equal(Color.FromArgb(255, 255, 255), form.Tube(2).ForeColor);
-                Assert.Equal(new[] { "10/20/30", Run.White, Run.White, Run.White, Run.White, Run.White, "", "", "0" }, Run.Settings());
+                Assert.Equal(new[] { "10/20/30", Run.White, Run.White, Run.White, Run.White, Run.White, "", "", "1" }, Run.Settings());
 
                 form.PickColour("samecolor_Click", Color.FromArgb(200, 100, 5), DialogResult.OK);
-                Assert.Equal(Enumerable.Repeat("200/100/5", 6).Concat(new[] { "", "", "0" }), Run.Settings());
+                Assert.Equal(Enumerable.Repeat("200/100/5", 6).Concat(new[] { "", "", "1" }), Run.Settings());
             }
             using (var again = new IxreTix_One())
             {
