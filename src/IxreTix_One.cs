@@ -229,9 +229,8 @@ namespace IxreTix
             }
         }
         /// <summary>
-        /// Only TimeoutException is caught here. Other failures from Open, such as
-        /// UnauthorizedAccessException for a port in use or ArgumentException for an empty name,
-        /// reach the caller.
+        /// Any failure to open, such as UnauthorizedAccessException for a port in use or
+        /// ArgumentException for an empty name, is shown and leaves the port closed.
         /// </summary>
         private void OpenPort()
         {
@@ -242,7 +241,7 @@ namespace IxreTix
                 serialPort1.ReadTimeout = 1000;
                 serialPort1.Open();
             }
-            catch (TimeoutException)
+            catch (Exception)
             {
                 MessageBox.Show("Please Select Correct SerialPort");
             }
@@ -278,6 +277,8 @@ namespace IxreTix
             else
             {
                 OpenPort();
+                if (!serialPort1.IsOpen)
+                    return;
                 dSkinButton2.Text = "PortConnected";
                 dSkinButton2.BaseColor = Color.Green;
                 timer2.Enabled = true;

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using DSkin.Controls;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -69,14 +68,17 @@ namespace IxreTix.Tests
         }
 
         [Fact]
-        public void FailedConnectLeavesThePortClosed()
+        public void FailedConnectIsShownAndLeavesThePortClosed()
         {
             using (var form = Run.Form("0", Run.White, Run.White, Run.White, Run.White, Run.White, Run.White))
             {
-                form.Get<DSkinComboBox>("cbPort").Text = "/dev/ttyUSB9";
-                Assert.Throws<TargetInvocationException>(() => form.Press("dSkinButton2_Click"));
-                Assert.Equal("Connect Port", form.Get<DSkinButton>("dSkinButton2").Text);
-                Assert.False(form.Get<Timer>("timer2").Enabled);
+                foreach (string name in new[] { "/dev/ttyUSB9", "" })
+                {
+                    form.Get<DSkinComboBox>("cbPort").Text = name;
+                    Assert.Equal(1, form.Dismiss("dSkinButton2_Click"));
+                    Assert.Equal("Connect Port", form.Get<DSkinButton>("dSkinButton2").Text);
+                    Assert.False(form.Get<Timer>("timer2").Enabled);
+                }
             }
         }
 

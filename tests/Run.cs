@@ -51,23 +51,44 @@ namespace IxreTix.Tests
         /// </summary>
         public static void PickColour(this IxreTix_One form, string handler, System.Drawing.Color colour, DialogResult result)
         {
-            var answer = new System.Windows.Forms.Timer { Interval = 50 };
-            answer.Tick += delegate
+            form.Answer(handler, dialog =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (owner != null)
-                    {
-                        answer.Stop();
-                        ((ColorDialog)owner.GetValue(dialog)).Color = colour;
-                        dialog.DialogResult = result;
-                    }
-                }
+                ((ColorDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Color = colour;
+                dialog.DialogResult = result;
+            });
+        }
+
+        /// <summary>
+        /// Presses handler and closes each message box that it shows with OK; returns how many.
+        /// </summary>
+        public static int Dismiss(this IxreTix_One form, string handler)
+        {
+            int shown = 0;
+            form.Answer(handler, dialog =>
+            {
+                shown++;
+                dialog.DialogResult = DialogResult.OK;
+            });
+            return shown;
+        }
+
+        static void Answer(this IxreTix_One form, string handler, Action<Form> answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open.Modal && open.DialogResult == DialogResult.None).ToList())
+                    answer(dialog);
             };
-            answer.Start();
-            form.Press(handler);
-            answer.Dispose();
+            timer.Start();
+            try
+            {
+                form.Press(handler);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
         }
 
         /// <summary>
