@@ -346,7 +346,7 @@ namespace IxreTix
             }
             else
             {
-                FileStream fs = new FileStream("settings_one.ini", FileMode.Open, FileAccess.Write);
+                FileStream fs = new FileStream("settings_one.ini", FileMode.Truncate, FileAccess.Write);
                 StreamWriter sw = new StreamWriter(fs);
                 sw.WriteLine(t1c);
                 sw.WriteLine(t2c);
