@@ -27,7 +27,7 @@ namespace IxreTix.Tests
 
         public static string[] Settings()
         {
-            return File.ReadAllLines("settings_one.ini").Take(9).ToArray();
+            return File.ReadAllLines("settings_one.ini");
         }
 
         public static T Get<T>(this IxreTix_One form, string field)
