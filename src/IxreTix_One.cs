@@ -84,7 +84,7 @@ namespace IxreTix
             // These steps run whether or not the dialog was confirmed, so a cancelled pick still
             // rewrites the settings file and resets save.
             sendcolor(t1c);
-            updatetime();
+            writesettings();
             save = 0;
         }
         private void tube2_Click(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace IxreTix
             else
             {
             }
-            updatetime();
+            writesettings();
             save = 0;
         }
         private void tube3_Click(object sender, EventArgs e)
@@ -117,7 +117,7 @@ namespace IxreTix
             {
 
             }
-            updatetime();
+            writesettings();
             save = 0;
         }
         private void tube4_Click(object sender, EventArgs e)
@@ -134,7 +134,7 @@ namespace IxreTix
             {
 
             }
-            updatetime();
+            writesettings();
             save = 0;
         }
         private void tube5_Click(object sender, EventArgs e)
@@ -151,7 +151,7 @@ namespace IxreTix
             {
 
             }
-            updatetime();
+            writesettings();
             save = 0;
         }
         private void tube6_Click(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace IxreTix
             {
 
             }
-            updatetime();
+            writesettings();
             save = 0;
         }
         private void samecolor_Click(object sender, EventArgs e)
@@ -195,7 +195,7 @@ namespace IxreTix
             {
 
             }
-            updatetime();
+            writesettings();
             save = 0;
         }
         #endregion
@@ -326,7 +326,7 @@ namespace IxreTix
         /// Rewrites settings_one.ini as nine lines: six colours, two blank lines, then mode.
         /// readsettings reads the same positions, so the two methods must change together.
         /// </summary>
-        private void updatetime()
+        private void writesettings()
         {
             if (!File.Exists("settings_one.ini"))
             {
@@ -376,7 +376,7 @@ namespace IxreTix
         }
         /// <summary>
         /// Runs from the constructor. Without settings_one.ini in the working directory, the
-        /// defaults stay until updatetime creates it. The loop body runs exactly once because of
+        /// defaults stay until writesettings creates it. The loop body runs exactly once because of
         /// the break.
         /// </summary>
         private void readsettings()
@@ -642,7 +642,7 @@ namespace IxreTix
             // System.Windows.Forms.Timer raises its ticks on this UI thread, so no tick can run
             // between enabling timer2 here and disabling it below.
             timer2.Enabled = true;
-            updatetime();
+            writesettings();
             dSkinButton3.BaseColor = Color.Blue;
             timer2.Enabled = false;
             dSkinButton4.BaseColor = Color.Black;
@@ -658,7 +658,7 @@ namespace IxreTix
                 serialPort1.Write("$11");
             save = 0;
             timer2.Enabled = true;
-            updatetime();
+            writesettings();
             dSkinButton4.BaseColor = Color.Blue;
             timer2.Enabled = false;
             dSkinButton3.BaseColor = Color.Black;
@@ -674,7 +674,7 @@ namespace IxreTix
                 serialPort1.Write("$12");
             save = 0;
             timer2.Enabled = true;
-            updatetime();
+            writesettings();
             dSkinButton5.BaseColor = Color.Blue;
             timer2.Enabled = false;
             dSkinButton3.BaseColor = Color.Black;
@@ -690,7 +690,7 @@ namespace IxreTix
                 serialPort1.Write("$13");
             save = 0;
             timer2.Enabled = true;
-            updatetime();
+            writesettings();
             dSkinButton6.BaseColor = Color.Blue;
             timer2.Enabled = false;
             dSkinButton3.BaseColor = Color.Black;
