@@ -72,8 +72,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube1.ForeColor = c1;
+                tube1.ForeColor = colorDialog1.Color;
                 Color tempc = tube1.ForeColor;
                 t1c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
@@ -92,8 +91,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube2.ForeColor = c1;
+                tube2.ForeColor = colorDialog1.Color;
                 Color tempc = tube2.ForeColor;
                 t2c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
@@ -108,8 +106,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube3.ForeColor = c1;
+                tube3.ForeColor = colorDialog1.Color;
                 Color tempc = tube3.ForeColor;
                 t3c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
@@ -125,8 +122,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube4.ForeColor = c1;
+                tube4.ForeColor = colorDialog1.Color;
                 Color tempc = tube4.ForeColor;
                 t4c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
@@ -142,8 +138,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube5.ForeColor = c1;
+                tube5.ForeColor = colorDialog1.Color;
                 Color tempc = tube5.ForeColor;
                 t5c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
@@ -159,8 +154,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube6.ForeColor = c1;
+                tube6.ForeColor = colorDialog1.Color;
                 Color tempc = tube6.ForeColor;
                 t6c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
@@ -176,8 +170,7 @@ namespace IxreTix
             ColorDialog colorDialog1 = new ColorDialog();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialog1.Color;
-                tube1.ForeColor = c1;
+                tube1.ForeColor = colorDialog1.Color;
                 Color tempc = tube1.ForeColor;
                 tube2.ForeColor = tempc;
                 tube3.ForeColor = tempc;
