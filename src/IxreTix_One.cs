@@ -76,10 +76,6 @@ namespace IxreTix
                 Color tempc = tube1.ForeColor;
                 t1c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
-            else
-            {
-
-            }
             // These steps run whether or not the dialog was confirmed, so a cancelled pick still
             // rewrites the settings file and resets save.
             sendcolor(t1c);
@@ -95,9 +91,6 @@ namespace IxreTix
                 Color tempc = tube2.ForeColor;
                 t2c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
-            else
-            {
-            }
             writesettings();
             save = 0;
         }
@@ -109,10 +102,6 @@ namespace IxreTix
                 tube3.ForeColor = colorDialog1.Color;
                 Color tempc = tube3.ForeColor;
                 t3c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
-            }
-            else
-            {
-
             }
             writesettings();
             save = 0;
@@ -126,10 +115,6 @@ namespace IxreTix
                 Color tempc = tube4.ForeColor;
                 t4c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
-            else
-            {
-
-            }
             writesettings();
             save = 0;
         }
@@ -142,10 +127,6 @@ namespace IxreTix
                 Color tempc = tube5.ForeColor;
                 t5c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
             }
-            else
-            {
-
-            }
             writesettings();
             save = 0;
         }
@@ -157,10 +138,6 @@ namespace IxreTix
                 tube6.ForeColor = colorDialog1.Color;
                 Color tempc = tube6.ForeColor;
                 t6c = Convert.ToString(tempc.R) + "/" + Convert.ToString(tempc.G) + "/" + Convert.ToString(tempc.B);
-            }
-            else
-            {
-
             }
             writesettings();
             save = 0;
@@ -183,10 +160,6 @@ namespace IxreTix
                 t4c = t1c;
                 t5c = t1c;
                 t6c = t1c;
-            }
-            else
-            {
-
             }
             writesettings();
             save = 0;
