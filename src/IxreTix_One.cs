@@ -417,21 +417,21 @@ namespace IxreTix
         /// </summary>
         void updatecolor(int j, string colorRGB)
         {
-            int i, g, b; i = 255; g = 255; b = 255;
+            int r, g, b;
             string[] sArray = colorRGB.Split(new char[] { '/' });
-            i = Convert.ToInt32(sArray[0]);
+            r = Convert.ToInt32(sArray[0]);
             g = Convert.ToInt32(sArray[1]);
             b = Convert.ToInt32(sArray[2]);
-            this.Controls["tube" + j].ForeColor = Color.FromArgb(i, g, b);
+            this.Controls["tube" + j].ForeColor = Color.FromArgb(r, g, b);
         }
         void updatetubecolor(int j, string colorRGB)
         {
-            int i, g, b; i = 255; g = 255; b = 255;
+            int r, g, b;
             string[] sArray = colorRGB.Split(new char[] { '/' });
-            i = Convert.ToInt32(sArray[0]);
+            r = Convert.ToInt32(sArray[0]);
             g = Convert.ToInt32(sArray[1]);
             b = Convert.ToInt32(sArray[2]);
-            tube.ForeColor = Color.FromArgb(i, g, b);
+            tube.ForeColor = Color.FromArgb(r, g, b);
         }
         /// <summary>
         /// Turns a decimal "R/G/B" string into six hex digits. For example, "255/0/10" gives "ff",
@@ -440,19 +440,19 @@ namespace IxreTix
         /// </summary>
         string sendcolor(string colorRGB)
         {
-            int i, g, b; i = 255; g = 255; b = 255;
-            string srgb = "FFFFFF";
+            int r, g, b;
+            string srgb;
             string ri, gi, bi;
             string[] sArray = colorRGB.Split(new char[] { '/' });
-            i = Convert.ToInt32(sArray[0]);
+            r = Convert.ToInt32(sArray[0]);
             g = Convert.ToInt32(sArray[1]);
             b = Convert.ToInt32(sArray[2]);
-            ri = Convert.ToString(i, 16);
+            ri = Convert.ToString(r, 16);
             gi = Convert.ToString(g, 16);
             bi = Convert.ToString(b, 16);
             // Convert.ToString(x, 16) gives a single digit for 0 to 15, so these lines pad each
             // channel to two characters.
-            if (i <= 15)
+            if (r <= 15)
                 ri = "0" + ri;
             if (g <= 15)
                 gi = "0" + gi;
