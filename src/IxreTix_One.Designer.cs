@@ -501,7 +501,7 @@ namespace IxreTix
             this.Name = "IxreTix_One";
             this.ShowIcon = false;
             this.Text = "IxreTix";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.IxreTix_One_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cbPort.InnerListBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

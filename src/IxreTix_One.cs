@@ -537,7 +537,7 @@ namespace IxreTix
                 time3++;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void IxreTix_One_Load(object sender, EventArgs e)
         {
             refreshPorts();
         }
