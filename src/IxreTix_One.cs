@@ -349,21 +349,21 @@ namespace IxreTix
         {
             if (!File.Exists("settings_one.ini"))
                 return;
-            StreamReader ts = new StreamReader("settings_one.ini");
+            StreamReader sr = new StreamReader("settings_one.ini");
             while (true)
             {
-                t1c = ts.ReadLine();
-                t2c = ts.ReadLine();
-                t3c = ts.ReadLine();
-                t4c = ts.ReadLine();
-                t5c = ts.ReadLine();
-                t6c = ts.ReadLine();
-                ts.ReadLine();
-                ts.ReadLine();
+                t1c = sr.ReadLine();
+                t2c = sr.ReadLine();
+                t3c = sr.ReadLine();
+                t4c = sr.ReadLine();
+                t5c = sr.ReadLine();
+                t6c = sr.ReadLine();
+                sr.ReadLine();
+                sr.ReadLine();
                 // If the file has fewer than nine lines, ReadLine returns null for the missing
                 // fields. A null colour then makes updatecolor fail on Split.
-                mode = ts.ReadLine();
-                ts.Close();
+                mode = sr.ReadLine();
+                sr.Close();
                 updatemode();
                 updatecolor(1, t1c);
                 updatecolor(2, t2c);
