@@ -582,14 +582,14 @@ namespace IxreTix
         /// </summary>
         private void dSkinButton9_Click(object sender, EventArgs e)
         {
-            FileStream f = new FileStream("config.ini", FileMode.Create, FileAccess.ReadWrite);
-            StreamWriter e1 = new StreamWriter(f);
-            e1.WriteLine("IxreTix");
-            e1.Close();
-            f.Close();
+            FileStream fs = new FileStream("config.ini", FileMode.Create, FileAccess.ReadWrite);
+            StreamWriter sw = new StreamWriter(fs);
+            sw.WriteLine("IxreTix");
+            sw.Close();
+            fs.Close();
             Hide();
-            IxreTix E2 = new IxreTix();
-            E2.ShowDialog();
+            IxreTix ixretix = new IxreTix();
+            ixretix.ShowDialog();
             Close();
         }
 
